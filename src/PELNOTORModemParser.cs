@@ -307,8 +307,8 @@ namespace UDLTunnel
 
       pelnotorModemState = state;
       currentPELNOTORModemStateTimestamp = DateTime.UtcNow;
-      // Substring(14) strips the "PELNOTORModemState_" prefix from the enum name for logging.
-      Con.WriteLine(lvl, "Modem state: " + pelnotorModemState.ToString().Substring(14) + "\r\n");
+      // Substring(19) strips the "PELNOTORModemState_" prefix from the enum name for logging.
+      Con.WriteLine(lvl, "Modem state: " + pelnotorModemState.ToString().Substring(19) + "\r\n");
     }
 
     static bool ShouldFlushPELNOTORTunnel()

@@ -26,6 +26,7 @@ namespace UDLTunnel
         const int BR300 = BR_base + 300;
 
         public static bool UseRestInterface = true;
+        public static string ServiceHost = System.Configuration.ConfigurationManager.AppSettings["ServiceHost"] ?? "https://app.tunnel-relay.example";
         public static ConcurrentQueue<string> WarningQ = new ConcurrentQueue<string>();
 
         public bool IsUDL;
@@ -149,7 +150,7 @@ namespace UDLTunnel
         public T GetPOSTResponse<T>(string requestUri, object o) where T : class
         {
             var content = new StringContent(JsonConvert.SerializeObject(o), Encoding.UTF8, "application/json");
-            var client = new HttpClient { BaseAddress = new Uri("https://app.tunnel-relay.example"), Timeout = TimeSpan.FromSeconds(30) };
+            var client = new HttpClient { BaseAddress = new Uri(ServiceHost), Timeout = TimeSpan.FromSeconds(30) };
             client.DefaultRequestHeaders.Add("M2MOAuth2Token", LoginForm.AccessToken);
             var response = client.PostAsync(requestUri, content).Result;
             var responseAsString = response.Content.ReadAsStringAsync().Result;
@@ -264,7 +265,7 @@ namespace UDLTunnel
 
         private AccessTokenResponse RegenerateAccessToken(string refreshToken)
         {
-            var client = new HttpClient { BaseAddress = new Uri("https://app.tunnel-relay.example"), Timeout = TimeSpan.FromSeconds(30) };
+            var client = new HttpClient { BaseAddress = new Uri(ServiceHost), Timeout = TimeSpan.FromSeconds(30) };
             client.DefaultRequestHeaders.Add("M2MOAuth2Token", refreshToken);
 
             var emptyContent = JsonConvert.SerializeObject(new RegenerateAccessTokenRequest());

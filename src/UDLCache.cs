@@ -320,12 +320,43 @@ namespace UDLTunnel
             }
         }
 
+        /// <summary>
+        /// Reads a prompt file: one "prompt -> response" pair a line, each side in hex as
+        /// Utils.DumpHEX writes it. A missing file reads as empty.
+        /// </summary>
+        public static System.Collections.Generic.Dictionary<string, string> ReadPromptFile(string file)
+        {
+            var pairs = new System.Collections.Generic.Dictionary<string, string>();
+            if (System.IO.File.Exists(file))
+            {
+                foreach (var line in System.IO.File.ReadAllLines(file))
+                {
+                    var pair = line.Split(new[] { "->" }, 2, StringSplitOptions.None);
+                    if (pair.Length == 2)
+                        pairs[pair[0].Trim().ToUpper()] = pair[1].Trim().ToUpper();
+                }
+            }
+            return pairs;
+        }
+
         private static int SearchPanelPrompt(string udlCacheFile, byte[] data, int dataLen, byte[] udlPromptResponse, int udlPromptResponseSize, out int udlPromptResponseLen)
         {
             int respIndex = -1;
 
             Array.Clear(udlPromptResponse, 0, udlPromptResponseSize);
             udlPromptResponseLen = 0;
+
+            var pairs = ReadPromptFile(udlCacheFile);
+            string prompt = Utils.DumpHEX(data, dataLen);
+            if (prompt != null && pairs.TryGetValue(prompt, out var response))
+            {
+                foreach (var hex in response.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    if (udlPromptResponseLen < udlPromptResponseSize)
+                        udlPromptResponse[udlPromptResponseLen++] = Convert.ToByte(hex, 16);
+                }
+                respIndex = System.Linq.Enumerable.ToList(pairs.Keys).IndexOf(prompt);
+            }
             return respIndex;
         }
 
@@ -341,6 +372,10 @@ namespace UDLTunnel
             }
             else
             {
+                // A prompt seen again replaces its earlier response.
+                var pairs = ReadPromptFile(udlCacheFile);
+                pairs[Utils.DumpHEX(panelPrompt, panelPromptLen)] = Utils.DumpHEX(modemResponse, modemResponseLen);
+                System.IO.File.WriteAllLines(udlCacheFile, System.Linq.Enumerable.Select(pairs, p => p.Key + " -> " + p.Value));
                 ret = true;
             }
 
