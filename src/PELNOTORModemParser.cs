@@ -284,6 +284,7 @@ namespace UDLTunnel
         new Thread(RunPELNOTORModemLoop).Start();
 
         CurrentSettings = udlSettings;
+        pelnotorDataReceived = false;
         UDLCache.InitPreCaching();
 
         // When the tunnel opens after ATD, the state is WaitingConnect or WaitingInitPackage. Data
