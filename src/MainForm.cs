@@ -112,6 +112,7 @@ namespace UDLTunnel
         void StartModem()
         {
             tunnel.IsUDL = true;
+            PELNOTORModemParser.CurrentSettings = CurrentSettings;
             tunnel.OpenATCommandMode(null);
             PELNOTORModemParser.InitPELNOTORModemParser(true);
             Con.WriteLine(tunnel.Error ?? "Modem is in AT mode");

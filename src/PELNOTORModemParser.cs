@@ -87,7 +87,7 @@ namespace UDLTunnel
     };
 
     // UDL -> Panel settings
-    private static PELNOTORModemSettings CurrentSettings = new PELNOTORModemSettings();
+    internal static PELNOTORModemSettings CurrentSettings = new PELNOTORModemSettings();
 
 
     static readonly byte[] PELNOTORModemExitDataMode_PPP = { (byte)'+', (byte)'+', (byte)'+' };
@@ -285,6 +285,8 @@ namespace UDLTunnel
 
         CurrentSettings = udlSettings;
         pelnotorDataReceived = false;
+        pelnotorUDLTunnelInitBufferLen = 0;
+        UDLCache.udlCachingMode = udlSettings.CachingMode;
         UDLCache.InitPreCaching();
 
         // When the tunnel opens after ATD, the state is WaitingConnect or WaitingInitPackage. Data

@@ -37,11 +37,12 @@ namespace UDLTunnel.Tests
             using (var t = new Terminal())
             {
                 t.Command("ATD" + serial, answer);
-                Thread.Sleep(1000);
+                s.WaitClosed();
                 t.Command("AT", "OK");
                 t.Command("ATD1001", "CONNECT");
                 t.Escape();
                 t.Command("ATH", "OK");
+                s.WaitClosed();
             }
         }
 
@@ -60,11 +61,40 @@ namespace UDLTunnel.Tests
                 t.Expect("more");
                 t.Escape();
                 t.Command("ATH", "OK");
-                Thread.Sleep(1500);
+                s.WaitClosed();
                 t.Command("AT", "OK");
             }
             Assert.True(StandIns.LogHas("Traffic 1001: sent"));
             Assert.True(StandIns.LogHas("Close tunnel to 1001: 1 session(s)"));
+        }
+
+        /// <summary>
+        /// Bytes flow both ways through each type's caching; the peering and proxy types send
+        /// CONNECT only when the first data comes back from the device.
+        /// </summary>
+        [Theory]
+        [InlineData("*RALNOTIX peer", "1005", "peer data")]
+        [InlineData("*RALNOTIX proxy", "1001", "proxy data")]
+        [InlineData("DSC", "1001", "\x04\x41\x42\x43\x44")]
+        [InlineData("DSC (direct)", "1001", "direct")]
+        [InlineData("VISTA", "1001", "\x10\x02\x41\x42\x10\x03")]
+        [InlineData("VISTA BIG", "1001", "\x10\x34")]
+        [InlineData("NX8", "1001", "nx8 data")]
+        public void DataFlowsThroughEachModemType(string modemType, string serial, string data)
+        {
+            data = System.Text.RegularExpressions.Regex.Unescape(data);
+            s.Connect(modemType);
+            using (var t = new Terminal())
+            {
+                t.Send("ATD" + serial + "\r");
+                Thread.Sleep(1500);
+                t.Send(data);
+                t.Expect("\r\nCONNECT\r\n");
+                t.Expect(data);
+                t.Escape();
+                t.Command("ATH", "OK");
+                s.WaitClosed();
+            }
         }
 
         [Fact]
@@ -77,6 +107,7 @@ namespace UDLTunnel.Tests
                 t.Command("ATD356938035643801", "CONNECT");
                 t.Escape();
                 t.Command("ATH", "OK");
+                s.WaitClosed();
             }
             Assert.True(StandIns.LogHas("REST regenerateaccesstoken"));
         }
@@ -93,7 +124,7 @@ namespace UDLTunnel.Tests
                 t.Expect("soap data");
                 t.Escape();
                 t.Command("ATH", "OK");
-                Thread.Sleep(1500);
+                s.WaitClosed();
             }
             Assert.True(StandIns.LogHas("SOAP OpenUDLTunnel"));
             Assert.True(StandIns.LogHas("SOAP CloseUDLTunnel"));

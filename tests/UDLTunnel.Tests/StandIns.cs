@@ -60,6 +60,16 @@ namespace UDLTunnel.Tests
             });
         }
 
+        /// <summary>
+        /// Waits until the tunnel's socket is closed and the modem has gone back to AT mode.
+        /// </summary>
+        public void WaitClosed()
+        {
+            for (int i = 0; i < 100 && Form.tunnel.SocketIsOpen; i++)
+                Thread.Sleep(50);
+            Thread.Sleep(500);
+        }
+
         public static bool LogHas(string text)
         {
             lock (StubServer.Log) return StubServer.Log.Any(l => l.Contains(text));
@@ -131,6 +141,14 @@ namespace UDLTunnel.Tests
             Thread.Sleep(1100);
             Send("+++");
             Expect("\r\nOK\r\n");
+        }
+
+        public string Dump()
+        {
+            try { Expect("\u0001", 10); } catch { }
+            var r = BitConverter.ToString(Encoding.GetEncoding(28591).GetBytes(received.ToString()));
+            received.Clear();
+            return r;
         }
 
         public void Dispose() => client.Close();
