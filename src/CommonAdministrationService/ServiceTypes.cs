@@ -1,5 +1,6 @@
 // The administration service's data contracts that the generated clients and interfaces in this
-// folder name and no file held. Each carries only the members that the program's own code uses.
+// folder name and no file held. Each carries only the members that the program's own code uses
+// (PINVerificationEnum holds the value that a GeneralDeviceData sent by the service carries).
 namespace UDLTunnel.CommonAdministrationService {
 
     [System.Runtime.Serialization.DataContractAttribute(Name="ATConnandSettingsRequest", Namespace="http://schemas.datacontract.org/2004/07/NordaRex.Common.Administration.BLL")]
@@ -1428,6 +1429,9 @@ namespace UDLTunnel.CommonAdministrationService {
 
     [System.Runtime.Serialization.DataContractAttribute(Name="PINVerificationEnum", Namespace="http://schemas.datacontract.org/2004/07/NordaRex.Common.Administration.BLL")]
     public enum PINVerificationEnum : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        None = 0,
     }
 
     [System.Runtime.Serialization.DataContractAttribute(Name="PINVerificationRequest", Namespace="http://schemas.datacontract.org/2004/07/NordaRex.Common.Administration.BLL")]

@@ -45,6 +45,26 @@ namespace UDLTunnel.Tests
 
         public void OnUI(System.Action a) => Form.Invoke(a);
 
+        public void Click(string button) => Form.BeginInvoke(new System.Action(() => Control<Button>(button).PerformClick()));
+
+        /// <summary>
+        /// Waits for a dialog of the type (and title) to open, then answers it on the UI thread.
+        /// </summary>
+        public void Answer<T>(System.Action<T> answer, string title = null) where T : Form
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => title == null || x.Text == title);
+                if (f != null)
+                {
+                    f.Invoke(new System.Action(() => answer(f)));
+                    return;
+                }
+                Thread.Sleep(100);
+            }
+            throw new Xunit.Sdk.XunitException($"No {typeof(T).Name} {title} opened");
+        }
+
         public T Control<T>(string name) where T : Control => (T)Form.Controls[name];
 
         /// <summary>
@@ -56,8 +76,8 @@ namespace UDLTunnel.Tests
             {
                 var cb = Control<ComboBox>("cbModemType");
                 cb.SelectedIndex = cb.Items.Cast<PELNOTORModemSettings>().ToList().FindIndex(s => s.Name == modemType);
-                Control<Button>("bConnect").PerformClick();
             });
+            Click("bConnect");
         }
 
         /// <summary>

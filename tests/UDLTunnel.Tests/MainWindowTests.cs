@@ -1,0 +1,48 @@
+using System;
+using System.Configuration;
+using System.IO.Ports;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace UDLTunnel.Tests
+{
+    [Collection("stand-ins")]
+    public class MainWindowTests
+    {
+        readonly StandIns s;
+
+        public MainWindowTests(StandIns s) => this.s = s;
+
+        [Fact]
+        public void LogShowsEachConLine()
+        {
+            Con.WriteLine("a line for the log");
+            string text = null;
+            s.OnUI(() => text = Con.Rtb.Text);
+            Assert.Contains("a line for the log", text);
+        }
+
+        [Fact]
+        public void SettingsDialogListsPortsAndKeepsAChangedSetting()
+        {
+            bool showTime = !ConfigurationManager.AppSettings["ShowLogTime"].IsTrue();
+            s.Click("bSettings");
+            s.Answer<SettingsForm>(f =>
+            {
+                f.cbTunCOMs.DroppedDown = true;
+                s.Form.cbAppCOMs_DropDown(f.cbTunCOMs, EventArgs.Empty);
+                Assert.Empty(SerialPort.GetPortNames().Except(f.cbTunCOMs.Items.Cast<string>()));
+                Assert.Contains("/tmp/udl-test-internal", f.cbTunCOMs.Items.Cast<string>());
+                f.cbShowTime.Checked = showTime;
+                f.DialogResult = DialogResult.OK;
+            });
+            Thread.Sleep(200);
+            // What a restart reads back.
+            var saved = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["ShowLogTime"].Value;
+            Assert.Equal(showTime, saved.IsTrue());
+            Assert.Equal(showTime, Con.ShowTime);
+        }
+    }
+}
