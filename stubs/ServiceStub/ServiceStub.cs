@@ -84,7 +84,11 @@ namespace ServiceStub
             new Thread(() => { while (true) ServeRest(http.GetContext()); }) { IsBackground = true }.Start();
 
             var host = new ServiceHost(typeof(SoapService));
-            host.AddServiceEndpoint(typeof(ICommonAdministrationService), new BasicHttpBinding(),
+            // basicHttpBinding's SOAP 1.1 over HTTP, answering each call on its own connection.
+            var binding = new System.ServiceModel.Channels.CustomBinding(
+                new System.ServiceModel.Channels.TextMessageEncodingBindingElement(System.ServiceModel.Channels.MessageVersion.Soap11, Encoding.UTF8),
+                new System.ServiceModel.Channels.HttpTransportBindingElement { KeepAliveEnabled = false });
+            host.AddServiceEndpoint(typeof(ICommonAdministrationService), binding,
                 $"http://127.0.0.1:{soapPort}/CommonAdministrationService/CommonAdministrationService.svc");
             host.Open();
 

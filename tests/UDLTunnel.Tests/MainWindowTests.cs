@@ -25,6 +25,23 @@ namespace UDLTunnel.Tests
         }
 
         [Fact]
+        public void FailedSignInShowsTheServiceMessage()
+        {
+            s.Form.BeginInvoke(new Action(() => new LoginForm().ShowDialog()));
+            string shown = null;
+            s.Answer<LoginForm>(f =>
+            {
+                var boxes = f.Controls.OfType<TextBox>().ToArray();
+                boxes[0].Text = "demo";
+                boxes[1].Text = "not the password";
+                ((Button)f.AcceptButton).PerformClick();
+                shown = string.Join("|", f.Controls.OfType<Label>().Select(l => l.Text));
+                f.Close();
+            });
+            Assert.Contains("Wrong user name or password", shown);
+        }
+
+        [Fact]
         public void SettingsDialogListsPortsAndKeepsAChangedSetting()
         {
             bool showTime = !ConfigurationManager.AppSettings["ShowLogTime"].IsTrue();

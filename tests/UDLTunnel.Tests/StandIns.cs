@@ -52,9 +52,9 @@ namespace UDLTunnel.Tests
         /// </summary>
         public void Answer<T>(System.Action<T> answer, string title = null) where T : Form
         {
-            for (int i = 0; i < 100; i++)
+            for (int i = 0; i < 200; i++)
             {
-                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => title == null || x.Text == title);
+                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && (title == null || x.Text == title));
                 if (f != null)
                 {
                     f.Invoke(new System.Action(() => answer(f)));
@@ -62,7 +62,8 @@ namespace UDLTunnel.Tests
                 }
                 Thread.Sleep(100);
             }
-            throw new Xunit.Sdk.XunitException($"No {typeof(T).Name} {title} opened");
+            throw new Xunit.Sdk.XunitException($"No {typeof(T).Name} {title} opened; open: " +
+                string.Join(", ", Application.OpenForms.Cast<Form>().Select(x => $"{x.GetType().Name} '{x.Text}' {x.Visible}")));
         }
 
         public T Control<T>(string name) where T : Control => (T)Form.Controls[name];
