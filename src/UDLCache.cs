@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 
 namespace UDLTunnel
 {
@@ -324,12 +327,12 @@ namespace UDLTunnel
         /// Reads a prompt file: one "prompt -> response" pair a line, each side in hex as
         /// Utils.DumpHEX writes it. A missing file reads as empty.
         /// </summary>
-        public static System.Collections.Generic.Dictionary<string, string> ReadPromptFile(string file)
+        public static Dictionary<string, string> ReadPromptFile(string file)
         {
-            var pairs = new System.Collections.Generic.Dictionary<string, string>();
-            if (System.IO.File.Exists(file))
+            var pairs = new Dictionary<string, string>();
+            if (File.Exists(file))
             {
-                foreach (var line in System.IO.File.ReadAllLines(file))
+                foreach (var line in File.ReadAllLines(file))
                 {
                     var pair = line.Split(new[] { "->" }, 2, StringSplitOptions.None);
                     if (pair.Length == 2)
@@ -355,7 +358,7 @@ namespace UDLTunnel
                     if (udlPromptResponseLen < udlPromptResponseSize)
                         udlPromptResponse[udlPromptResponseLen++] = Convert.ToByte(hex, 16);
                 }
-                respIndex = System.Linq.Enumerable.ToList(pairs.Keys).IndexOf(prompt);
+                respIndex = pairs.Keys.ToList().IndexOf(prompt);
             }
             return respIndex;
         }
@@ -375,7 +378,7 @@ namespace UDLTunnel
                 // A prompt seen again replaces its earlier response.
                 var pairs = ReadPromptFile(udlCacheFile);
                 pairs[Utils.DumpHEX(panelPrompt, panelPromptLen)] = Utils.DumpHEX(modemResponse, modemResponseLen);
-                System.IO.File.WriteAllLines(udlCacheFile, System.Linq.Enumerable.Select(pairs, p => p.Key + " -> " + p.Value));
+                File.WriteAllLines(udlCacheFile, pairs.Select(p => p.Key + " -> " + p.Value));
                 ret = true;
             }
 

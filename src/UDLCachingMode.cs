@@ -15,7 +15,7 @@ namespace UDLTunnel
         UDL_PrecacheFirstPackageFromPanelAtDevice,      // Start precaching upon receiving first package from serial port
         UDL_PrecacheVistaPrompt,                        // UDL2k Vista Session prompt - ">"
         UDL_PrecacheFirst2VistaBytes,                   // Starting point ak16 for IQ panels - 0x2C 0x30
-        UDL_PrecacheRalnotixPrompts,                       // Lightsys 1, Atlas Prompts - switching to command mode and entering at the Archive Command 2 Password Prompt
+        UDL_PrecacheRalnotixPrompts,                    // Lightsys 1, Atlas Prompts - switching to command mode and entering at the Archive Command 2 Password Prompt
         UDL_RepeatDSCResponse,                          // Repeat the last response to every command with prompt sent from the panel
         UDL_PrecacheNX,                                 // Start precaching upon receiving first package from the panel at serial port for NX panels
     }

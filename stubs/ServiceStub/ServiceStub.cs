@@ -109,15 +109,8 @@ namespace ServiceStub
         public static bool CheckUser(string userName, string password) =>
             userName != null && Users.TryGetValue(userName, out var p) && p == password;
 
-        /// <summary>
-        /// An identifier under 13 characters is a serial number, as the program sends it.
-        /// </summary>
-        static Device FindDevice(string imei, string serialNumber)
-        {
-            return imei.IsBlank()
-                ? Devices.FirstOrDefault(d => d.SerialNumber == serialNumber)
-                : Devices.FirstOrDefault(d => d.IMEI == imei);
-        }
+        static Device FindDevice(string imei, string serialNumber) =>
+            Devices.FirstOrDefault(d => (!imei.IsBlank() && d.IMEI == imei) || (!serialNumber.IsBlank() && d.SerialNumber == serialNumber));
 
         static string OpenSession(Device d, bool generic, out string warning)
         {
@@ -280,7 +273,7 @@ namespace ServiceStub
                 Write("SOAP CloseUDLTunnel");
                 if (!CheckUser(loginUserName, loginPassword))
                     return new BooleanResponse { ResponseState = ResponseStateEnum.AuthenticationError };
-                return new BooleanResponse { ResponseState = ResponseStateEnum.OK, ResponseResult = CloseSessions(FindDevice(r.DestinationIMEI, null)) };
+                return new BooleanResponse { ResponseState = ResponseStateEnum.OK, ResponseResult = CloseSessions(FindDevice(r.DestinationIMEI, r.DestinationIMEI)) };
             }
 
             public OpenTunnelResponse OpenDeviceCOMTunnel(string loginUserName, string loginPassword, OpenTunnelRequest r)

@@ -25,6 +25,16 @@ namespace UDLTunnel.Tests
         }
 
         [Fact]
+        public void ServiceWarningIsShown()
+        {
+            TunnelCommunication.WarningQ.Enqueue("a warning from the service");
+            Thread.Sleep(1200);
+            string shown = null;
+            s.OnUI(() => shown = s.Control<Label>("lWarning").Text);
+            Assert.Equal("a warning from the service", shown);
+        }
+
+        [Fact]
         public void FailedSignInShowsTheServiceMessage()
         {
             s.Form.BeginInvoke(new Action(() => new LoginForm().ShowDialog()));

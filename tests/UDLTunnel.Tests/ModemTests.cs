@@ -127,7 +127,7 @@ namespace UDLTunnel.Tests
                 s.WaitClosed();
             }
             Assert.True(StandIns.LogHas("SOAP OpenUDLTunnel"));
-            Assert.True(StandIns.LogHas("SOAP CloseUDLTunnel"));
+            Assert.True(StandIns.LogHas("Close tunnel to 1001: 1 session(s)"));
         }
     }
 }
