@@ -15,7 +15,6 @@ namespace UDLTunnel
 
         public GeneralDeviceData[] Devices
         {
-            get => list.Items.Cast<ListViewItem>().Select(i => (GeneralDeviceData)i.Tag).ToArray();
             set
             {
                 list.Items.Clear();

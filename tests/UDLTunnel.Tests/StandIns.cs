@@ -164,14 +164,6 @@ namespace UDLTunnel.Tests
             Expect("\r\nOK\r\n");
         }
 
-        public string Dump()
-        {
-            try { Expect("\u0001", 10); } catch { }
-            var r = BitConverter.ToString(Encoding.GetEncoding(28591).GetBytes(received.ToString()));
-            received.Clear();
-            return r;
-        }
-
         public void Dispose() => client.Close();
     }
 }
