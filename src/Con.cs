@@ -38,7 +38,7 @@ namespace UDLTunnel
         public static void WriteLine(int lvl, string x, params object[] arg)
         {
             if( DebugLvl >= lvl )
-                _Write(string.Format(x, arg) + NL, lvl, true);
+                _WriteLine(string.Format(x, arg), lvl);
         }
 
         private static void _WriteLine(string x = "", int lvl = 0)

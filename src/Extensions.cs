@@ -29,9 +29,8 @@ namespace UDLTunnel
             if( s == null )
                 return _default;
 
-            // True when s occurs inside this literal, so "1", "y", "T" and "true" all count; the
-            // test is case-sensitive.
-            return "1yYTtrue".IndexOf(s) >= 0;
+            // "1", "y", "t" and "true" count as true, in any case.
+            return s.ToLowerInvariant().In("1", "y", "t", "true");
         }
 
         public static int ToInt(this string s, int _default)

@@ -866,7 +866,7 @@ namespace UDLTunnel
           fwTun = UDLCache.CheckPreCaching(buffer, 1, len-1, true, true, out offs, out num);
           if (fwTun)
           {
-            EnqueueToComPort(buffer, 1+offs, num);
+            EnqueueToComPort(buffer, offs, num);
           }
         }
       }
@@ -1091,8 +1091,8 @@ namespace UDLTunnel
     {
       lock (this)
       {
-        // Bytes from start up to end, exclusive, are stored, so end is an index and not a count.
-        for (int i = start; i < end; i++) this.putByte(buffer[i]);
+        // end bytes from start are stored; like its callers, end is a count and not an index.
+        for (int i = start; i < start + end; i++) this.putByte(buffer[i]);
       }
     }
 

@@ -17,6 +17,7 @@ namespace UDLTunnel
             int maxSize = buffer.Length;
             // Starting at minus the timeout lets the idle wait before the second byte run to about
             // twice the timeout, e.g. 100 gives roughly 200 ms.
+            if (timeout < 0) timeout = 0;
             int ms = -timeout;
 
             byte[] b = new byte[1];

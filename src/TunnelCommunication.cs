@@ -154,6 +154,8 @@ namespace UDLTunnel
             client.DefaultRequestHeaders.Add("M2MOAuth2Token", LoginForm.AccessToken);
             var response = client.PostAsync(requestUri, content).Result;
             var responseAsString = response.Content.ReadAsStringAsync().Result;
+            response.Dispose();
+            client.Dispose();
             var result = JsonConvert.DeserializeObject<T>(responseAsString);
 
             return result;
@@ -293,7 +295,7 @@ namespace UDLTunnel
                 TunnelIsOpen = true;
 
             Error = erStr;
-            IMEI = deviceIMEI.ToString();
+            IMEI = IMEI ?? deviceIMEI?.ToString();
             Con.WriteLine($"Connected to device {SerialNo}  {deviceIMEI}: " + (erStr ?? "OK"));
             return erStr;
         }
@@ -468,9 +470,9 @@ namespace UDLTunnel
 
         public string CloseTunnelCommunication(string reason = null, bool noEvent = false)
         {
-            // Returns early only when neither the tunnel nor the port is open; port must not be
-            // null here.
-            if (!TunnelIsOpen && !port.IsOpen)
+            // Returns early only when neither the tunnel, the port nor the socket is open; port must
+            // not be null here.
+            if (!TunnelIsOpen && !port.IsOpen && !SocketIsOpen)
                 return null;
             // Traffic totals are reported before closing so the session id sent with them is still
             // set.
@@ -605,8 +607,7 @@ namespace UDLTunnel
         {
             try
             {
-                if (SocketIsOpen)
-                    TunClient.Close();  //  instead of Disposing
+                TunClient?.Close();  //  instead of Disposing
                 TunClient = null;
 
                 if (sendEventDropped)
@@ -682,7 +683,7 @@ namespace UDLTunnel
                 // When a UDL read starts with "+++", the bytes after the three pluses are held
                 // back, handed to the parser without them, then moved to the front and prepended
                 // to the next read.
-                holdBytes = IsUDL && StartsWith3Pluses(buffer) ? n - 3 : 0;
+                holdBytes = IsUDL && n >= 3 && StartsWith3Pluses(buffer) ? n - 3 : 0;
                 var mSec = sw.IsRunning ? sw.ElapsedMilliseconds : 0;
                 sw.Restart();
 
@@ -934,7 +935,7 @@ namespace UDLTunnel
             {
                 // 03 55 4D D7 00 00 96 D7 0F 0D       <--- original
                 // 03 FF 55 FF 4D FF D7 FF 00 FF 00    <--- wrong order, single 03
-                if (b[0] == 6 && b[1] == 0xFF && b[3] == 0xFF)
+                if (b[0] == 3 && b[1] == 0xFF && b[3] == 0xFF)
                 {
                     int n = bytesToProcess;
                     for (int i = 1, j = 1; i < n; i++)

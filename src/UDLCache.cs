@@ -1501,7 +1501,7 @@ namespace UDLTunnel
                 {
                     // whenever a new command is to be sent to control panel, be sure it left previous repeated commands answered
 
-                    if (prevCommandFromModemForwards > lastCommandFromPanelRepeats)
+                    if (lastCommandFromModemForwards > lastCommandFromPanelRepeats)
                     {
                         Con.WriteLine(2, "NEW COMMAND RECEIVED BEFORE PREVIOUS REPEATED COMMANDS RECEIVED ALL RESPONSES lastCommandFromModemForwards:{0}, lastCommandFromPanelRepeats:{1}", lastCommandFromModemForwards, lastCommandFromPanelRepeats);
                         prevCommandFromModemForwards = lastCommandFromModemForwards;

@@ -30,12 +30,12 @@ namespace UDLTunnel
             // The length is padded to two digits; for example, 5 gives "len:05".
             sb.Append(string.Format("len:{0:D2}  ", len));
 
-            bool isOnlyAscii = buffer.Take(len).All(c => (c >= 32 && c <= 127) || c == '\n' || c == '\r');
+            bool isOnlyAscii = buffer.Skip(offset).Take(len).All(c => (c >= 32 && c <= 127) || c == '\n' || c == '\r');
             if( isOnlyAscii )
-                sb.Append(Encoding.ASCII.GetString(buffer, 0, len).TrimEnd());
+                sb.Append(Encoding.ASCII.GetString(buffer, offset, len).TrimEnd());
             else
             {
-                for( int i = offset; i < len; i++ )
+                for( int i = offset; i < offset + len; i++ )
                     sb.Append(buffer[i].ToString("X2")).Append(" ");
 
                 sb.Append(" '");
@@ -155,6 +155,7 @@ namespace UDLTunnel
                                 MessageBox.Show("You have to select item.", "Info");
                             }
                         }
+                        dialog.Dispose();
                     }
                     else if (deviceDatas == null || deviceDatas.Length == 0)
                     {
@@ -166,6 +167,7 @@ namespace UDLTunnel
                     MessageBox.Show("You have to specify searching rule.", "Error");
                 }
             }
+            f.Dispose();
             return imei;
         }
 

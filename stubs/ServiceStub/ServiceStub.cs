@@ -23,7 +23,7 @@ namespace ServiceStub
 {
     public class Device
     {
-        public string SerialNumber, SiteNo, IMEI, Name, InitLine;
+        public string SerialNumber, SiteNo, IMEI, Name, InitLine, Greeting;
         public char Code;
         public volatile bool TunnelOn;
     }
@@ -65,7 +65,7 @@ namespace ServiceStub
                 else if (f[0] == "device")
                 {
                     var answer = f[4].Split('/');
-                    Devices.Add(new Device { SerialNumber = f[1], SiteNo = f[2], IMEI = f[3], Code = answer.Last()[0],
+                    Devices.Add(new Device { SerialNumber = f[1], SiteNo = f[2], IMEI = f[3], Code = answer.Last()[0], Greeting = answer.Last().Substring(1),
                         InitLine = answer.Length > 1 ? answer[0] : null, Name = string.Join(" ", f.Skip(5)) });
                 }
             }
@@ -350,7 +350,7 @@ namespace ServiceStub
                 Send(s, d.InitLine + "\r");
                 Thread.Sleep(300);
             }
-            Send(s, d.Code.ToString());
+            Send(s, d.Code + d.Greeting);
             Write($"Device {d.SerialNumber} answers {d.Code}");
             if (d.Code != 'C')
             {

@@ -83,6 +83,25 @@ namespace UDLTunnel.Tests
         }
 
         [Fact]
+        public void PortThatWillNotOpenClosesTheTunnelAgain()
+        {
+            s.Click("bDisconnect");
+            s.OnUI(() => s.Form.tunnel.ReOpenPort("/tmp/udl-test-none"));
+            try
+            {
+                Search(0, "1001");
+                for (int i = 0; i < 100 && !StandIns.LogHas("Close tunnel to 1001"); i++)
+                    Thread.Sleep(50);
+                Assert.True(StandIns.LogHas("Close tunnel to 1001: 1 session(s)"));
+                Assert.False(s.Form.tunnel.SocketIsOpen);
+            }
+            finally
+            {
+                s.OnUI(() => s.Form.tunnel.ReOpenPort("/tmp/udl-test-internal"));
+            }
+        }
+
+        [Fact]
         public void GenericTunnelThroughSoap()
         {
             TunnelCommunication.UseRestInterface = false;

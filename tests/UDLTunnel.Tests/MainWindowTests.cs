@@ -52,6 +52,16 @@ namespace UDLTunnel.Tests
         }
 
         [Fact]
+        public void FlagSettingsTakeOnlyTrueSpellings()
+        {
+            Assert.True("True".IsTrue());
+            Assert.True("1".IsTrue());
+            Assert.False("".IsTrue());
+            Assert.False("r".IsTrue());
+            Assert.False("0".IsTrue());
+        }
+
+        [Fact]
         public void SettingsDialogListsPortsAndKeepsAChangedSetting()
         {
             bool showTime = !ConfigurationManager.AppSettings["ShowLogTime"].IsTrue();

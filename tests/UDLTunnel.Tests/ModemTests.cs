@@ -64,7 +64,7 @@ namespace UDLTunnel.Tests
                 s.WaitClosed();
                 t.Command("AT", "OK");
             }
-            Assert.True(StandIns.LogHas("Traffic 1001: sent"));
+            Assert.True(StandIns.LogHas("Traffic 356938035643801: sent"));
             Assert.True(StandIns.LogHas("Close tunnel to 1001: 1 session(s)"));
         }
 
@@ -94,6 +94,36 @@ namespace UDLTunnel.Tests
                 t.Escape();
                 t.Command("ATH", "OK");
                 s.WaitClosed();
+            }
+        }
+
+        [Fact]
+        public void BytesThatComeWithTheConnectCodeAreKept()
+        {
+            using (var t = new Terminal())
+            {
+                t.Command("ATD1006", "CONNECT");
+                t.Expect("HELLO");
+                t.Escape();
+                t.Command("ATH", "OK");
+                s.WaitClosed();
+            }
+        }
+
+        [Fact]
+        public void LonePlusAfterAnEscapeIsReadOnItsOwn()
+        {
+            using (var t = new Terminal())
+            {
+                t.Command("AT", "OK");
+                for (int i = 0; i < 10; i++)
+                {
+                    t.Send("+++");
+                    Thread.Sleep(1);
+                    t.Send("+");
+                    Thread.Sleep(200);
+                }
+                t.Command("AT", "OK");
             }
         }
 
