@@ -15,9 +15,9 @@ namespace UDLTunnel
             int read = 0;
             int msec = 5;
             int maxSize = buffer.Length;
+            if (timeout < 0) timeout = 0;
             // Starting at minus the timeout lets the idle wait before the second byte run to about
             // twice the timeout, e.g. 100 gives roughly 200 ms.
-            if (timeout < 0) timeout = 0;
             int ms = -timeout;
 
             byte[] b = new byte[1];
