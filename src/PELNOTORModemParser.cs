@@ -425,9 +425,9 @@ namespace UDLTunnel
         exitDataModeResetTimestamp = DateTime.UtcNow;
         handlePlus = false;
       }
-      else if (((len == 1) && buffer[0] == (byte)'+') ||
-          ((len == 2) && buffer[0] == (byte)'+' && buffer[1] == (byte)'+') ||
-          ((len == 3) && buffer[0] == (byte)'+' && buffer[1] == (byte)'+' && buffer[2] == (byte)'+'))
+      else if (((len == 1) && buffer[0] == '+') ||
+          ((len == 2) && buffer[0] == '+' && buffer[1] == '+') ||
+          ((len == 3) && buffer[0] == '+' && buffer[1] == '+' && buffer[2] == '+'))
       {
         // A chunk that would push the run past three pluses (for example 2 pending plus 2 new) is
         // ordinary data, not an escape. The counter is left for HandlePendingPlusesFromCOM to
@@ -631,7 +631,7 @@ namespace UDLTunnel
       // A lone "+++" arriving within EXIT_DATA_MODE_TOLERANCE (500 ms) of other port data counts
       // as payload, not an escape. This mirrors the guard-time rule in HandlePortData, so any
       // bytes seen in the last half second cancel the escape.
-      if (len >= 3 && message[0] == (byte)'+' && message[1] == (byte)'+' && message[2] == (byte)'+')
+      if (len >= 3 && message[0] == '+' && message[1] == '+' && message[2] == '+')
       {
         if (exitDataModeResetTimestamp > DateTime.MinValue && (UDLCache.Delta(exitDataModeResetTimestamp) < EXIT_DATA_MODE_TOLERANCE))
         {
@@ -701,7 +701,6 @@ namespace UDLTunnel
 
     private static void RedirectTunnelDataToCOM(byte[] data, int start, int end)
     {
-      bool fwTun = true;
       // Waiting for AT command RING?
       if (pelnotorModemState == PELNOTORModemState.PELNOTORModemState_ATMode)
       {
@@ -719,23 +718,19 @@ namespace UDLTunnel
         }
         // The init package counts as complete once the last stored byte is CR. Only then does the
         // state advance to waiting for CONNECT.
-        if (pelnotorUDLTunnelInitBufferLen > 0 && pelnotorUDLTunnelInitBufferFromDevice[pelnotorUDLTunnelInitBufferLen - 1] == (byte)'\r')
+        if (pelnotorUDLTunnelInitBufferLen > 0 && pelnotorUDLTunnelInitBufferFromDevice[pelnotorUDLTunnelInitBufferLen - 1] == '\r')
         {
           // Buffer contains device init message, we are ready to send CONNECT and enable data mode
 
-          int offset = 0;
-
           pelnotorUDLTunnelInitBufferFromDevice[pelnotorUDLTunnelInitBufferLen] = 0;
           Con.WriteLine("INIT PACKAGE: " + Encoding.ASCII.GetString(pelnotorUDLTunnelInitBufferFromDevice, 0, pelnotorUDLTunnelInitBufferLen));
-
-          if (pelnotorUDLTunnelInitBufferLen >= 1 && pelnotorUDLTunnelInitBufferFromDevice[0] == (byte)'\n') offset++;
 
           ChangePELNOTORModemState(PELNOTORModemState.PELNOTORModemState_WaitingConnect, 0);
         }
       }
       else if (pelnotorModemState == PELNOTORModemState.PELNOTORModemState_WaitingConnect) // AT mode --> CONNECT
       {
-        bool isError = false;
+        bool handled = false;
         // While waiting for the connect result, the server must send exactly one code byte.
         // Anything else is answered with "+CME ERROR: 0" and the tunnel is closed.
         if (end == 1)
@@ -760,34 +755,34 @@ namespace UDLTunnel
                 Br300ChangeCounter = 0;
               }
             }
-            // isError is set true on every single-byte branch, and means "handled". Only input
-            // longer than one byte reaches the CME error path.
-            isError = true;
+            // Every single-byte branch counts as handled. Only input longer than one byte reaches
+            // the CME error path.
+            handled = true;
           }
           else if (tunnelData == PELNOTORModemBusy)
           {
             SendPortString("BUSY");
             ClosePELNOTORTunnel("BUSY");
-            isError = true;
+            handled = true;
           }
           else if (tunnelData == PELNOTORModemNoCarrier)
           {
             SendPortString("NO CARRIER");
             ClosePELNOTORTunnel("NO CARRIER");
-            isError = true;
+            handled = true;
           }
           else if (tunnelData == PELNOTORModemNoAnswer)
           {
             SendPortString("NO ANSWER");
             ClosePELNOTORTunnel("NO ANSWER");
-            isError = true;
+            handled = true;
           }
           else
           {
-            isError = true;
+            handled = true;
           }
         }
-        if (!isError)
+        if (!handled)
         {
           String cme_error = "+CME ERROR: 0";
           SendPortString(cme_error);
@@ -829,17 +824,17 @@ namespace UDLTunnel
     }
 
     // Forward data received from server tunnel, to com port
-    public static void EnqueueToComPort(byte[] data, int start, int end)
+    public static void EnqueueToComPort(byte[] data, int start, int count)
     {
       // Buffered settings send server data through the ring buffer, which the 50 ms loop drains at
       // up to 256 bytes per tick. The other settings write to the port synchronously.
       if (CurrentSettings.BufferDataFromSocket)
       {
-        pelnotorDataFromServerCache.rb_put_buffer(data, start, end);
+        pelnotorDataFromServerCache.rb_put_buffer(data, start, count);
       }
       else
       {
-        RedirectTunnelDataToCOM(data, start, end);
+        RedirectTunnelDataToCOM(data, start, count);
       }
     }
 
@@ -1087,12 +1082,11 @@ namespace UDLTunnel
       this.LastDataTimestamp = DateTime.UtcNow;
     }
 
-    public void rb_put_buffer(byte[] buffer, int start, int end)
+    public void rb_put_buffer(byte[] buffer, int start, int count)
     {
       lock (this)
       {
-        // end bytes from start are stored; like its callers, end is a count and not an index.
-        for (int i = start; i < start + end; i++) this.putByte(buffer[i]);
+        for (int i = start; i < start + count; i++) this.putByte(buffer[i]);
       }
     }
 
@@ -1139,7 +1133,6 @@ namespace UDLTunnel
     /// </summary>
     public int GetBuffer(byte[] buffer, int bytesToRead)
     {
-      int num_bytes = 0;
       int n = 0;
       lock (this)
       {
@@ -1147,9 +1140,8 @@ namespace UDLTunnel
         {
           buffer[n++] = rb_get();
         }
-        num_bytes = n;
       }
-      return num_bytes;
+      return n;
     }
   }
 }
