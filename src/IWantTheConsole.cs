@@ -69,7 +69,7 @@ namespace UDLTunnel
             IntPtr hWnd = GetConsoleWindow();
             // Moves and resizes the window without changing its z-order or taking focus; the
             // result is not checked.
-            bool result = SetWindowPos(hWnd, IntPtr.Zero, x, y, width, height, SWP_NOZORDER | SWP_NOACTIVATE);
+            SetWindowPos(hWnd, IntPtr.Zero, x, y, width, height, SWP_NOZORDER | SWP_NOACTIVATE);
         }
     }
 

@@ -156,16 +156,14 @@ namespace UDLTunnel
             var responseAsString = response.Content.ReadAsStringAsync().Result;
             response.Dispose();
             client.Dispose();
-            var result = JsonConvert.DeserializeObject<T>(responseAsString);
-
-            return result;
+            return JsonConvert.DeserializeObject<T>(responseAsString);
         }
 
         public ModemTrafficResponse ReportModemTrafficREST(string imei, int sentToDevice, int receivedFromDevice)
         {
             try
             {
-                var moce = new ModemTrafficRequest
+                var request = new ModemTrafficRequest
                 {
                     IMEI = imei,
                     SentToDevice = sentToDevice,
@@ -173,7 +171,7 @@ namespace UDLTunnel
                     SessionId = TunnelSessionId
                 };
 
-                var r = GetPOSTResponse<ModemTrafficResponse>("/CommonAdministrationService/api/v2/modemtraffic", moce);
+                var r = GetPOSTResponse<ModemTrafficResponse>("/CommonAdministrationService/api/v2/modemtraffic", request);
                 // -2000 is handled as an expired token: it is refreshed once and the call repeats;
                 // if the refreshed token is rejected again the recursion continues.
                 if (r.ErrorCode == -2000)
@@ -274,8 +272,7 @@ namespace UDLTunnel
             var content = new StringContent(emptyContent, Encoding.UTF8, "application/json");
             var response = client.PostAsync("/CommonAdministrationService/api/v2/regenerateaccesstoken", content).Result;
             var responseAsString = response.Content.ReadAsStringAsync().Result;
-            var result = JsonConvert.DeserializeObject<AccessTokenResponse>(responseAsString);
-            return result;
+            return JsonConvert.DeserializeObject<AccessTokenResponse>(responseAsString);
         }
 
         public bool SocketIsOpen => TunClient != null && TunClient.Connected;
@@ -500,7 +497,7 @@ namespace UDLTunnel
                     {
                         if (UseRestInterface)
                         {
-                            var ctrr = CloseTunnelREST(IMEI, false);
+                            CloseTunnelREST(IMEI, false);
                         }
                         else
                         {
@@ -514,7 +511,7 @@ namespace UDLTunnel
                     {
                         if (UseRestInterface)
                         {
-                            var ctrr = CloseTunnelREST(IMEI, true);
+                            CloseTunnelREST(IMEI, true);
                         }
                         else
                         {
@@ -541,8 +538,7 @@ namespace UDLTunnel
             Con.WriteLine(2, "ReOpenPort " + tunPort);
             PortClose();
             port.PortName = tunPort;
-            string er = PortOpen(port) ?? "OK";
-            return er;
+            return PortOpen(port) ?? "OK";
         }
 
         public string PortOpen(System.IO.Ports.SerialPort port)
@@ -1301,11 +1297,11 @@ namespace UDLTunnel
         public void WriteToPort(byte[] dataToSend, int offset, int bytesToSend) =>
             _WriteToPortNow(port, dataToSend, offset, bytesToSend);
 
-        public void WriteToPort1(byte[] dataToSend) =>
+        public void WriteToPort(byte[] dataToSend) =>
             _WriteToPortNow(port, dataToSend, 0, dataToSend.Length);
 
         public void WriteToPort(string str) => 
-            WriteToPort1(Encoding.ASCII.GetBytes(str));
+            WriteToPort(Encoding.ASCII.GetBytes(str));
 
         int SendDataToLocalPort(byte[] buffer, int len)
         {
@@ -1332,7 +1328,6 @@ namespace UDLTunnel
         void _WriteToPortNow(System.IO.Ports.SerialPort serialPort, byte[] dataToSend, int offset, int bytesToSend, bool log = false)
         {
             log |= LowLevelPortLog;
-            byte[] buf = new byte[0];
             try
             {
                 lock (serialPortWriteLock)
@@ -1347,7 +1342,7 @@ namespace UDLTunnel
                     }
                     // When input came from a programming socket, replies go back on that socket
                     // instead of the serial port.
-                    if (InputIsSocket ? ProgClient?.Connected == true : false)
+                    if (InputIsSocket && ProgClient?.Connected == true)
                     {
                         if (log) Con.WriteLine("<==-* " + Utils.Dump(dataToSend, offset, bytesToSend, false));
                         ProgClient.Client.Send(dataToSend, offset, bytesToSend, SocketFlags.None);
@@ -1380,8 +1375,7 @@ namespace UDLTunnel
         {
             try
             {
-                if (ConnectionDropped != null)
-                    ConnectionDropped?.Invoke();
+                ConnectionDropped?.Invoke();
             }
             catch (Exception ex)
             {
