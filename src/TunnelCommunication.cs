@@ -445,7 +445,7 @@ namespace UDLTunnel
                         // The proxy expects this ",IMEI,SessionId" record as a separate packet
                         // right after the socket connects, before any data.
                         string urlInfo = "," + IMEI + "," + TunnelSessionId;
-                        var hReq = System.Text.Encoding.ASCII.GetBytes(urlInfo);
+                        var hReq = Encoding.ASCII.GetBytes(urlInfo);
                         SendToTunSocket(hReq);
                     }
                 }
@@ -541,7 +541,7 @@ namespace UDLTunnel
             return PortOpen(port) ?? "OK";
         }
 
-        public string PortOpen(System.IO.Ports.SerialPort port)
+        public string PortOpen(SerialPort port)
         {
             try
             {
@@ -551,7 +551,7 @@ namespace UDLTunnel
                     port.WriteTimeout = 2500;
                     port.Open();
                     port.DiscardInBuffer();
-                    port.Handshake = System.IO.Ports.Handshake.None;
+                    port.Handshake = Handshake.None;
                     port.DtrEnable = true;
                     port.RtsEnable = true;
                     PortIsOpen = true;
@@ -564,7 +564,7 @@ namespace UDLTunnel
             }
         }
 
-        public string PortClose(System.IO.Ports.SerialPort serialPort = null)
+        public string PortClose(SerialPort serialPort = null)
         {
             if (serialPort == null)
                 serialPort = port;
@@ -855,7 +855,7 @@ namespace UDLTunnel
                 int receivedDataZeroCounter = 0;
                 while (TunClient?.Connected == true)
                 {
-                    System.Threading.Thread.Sleep(1);
+                    Thread.Sleep(1);
 
                     int len = TunClient.Client.Receive(buf);
                     TotalBytesReceived += len;
@@ -1325,7 +1325,7 @@ namespace UDLTunnel
             return len;
         }
 
-        void _WriteToPortNow(System.IO.Ports.SerialPort serialPort, byte[] dataToSend, int offset, int bytesToSend, bool log = false)
+        void _WriteToPortNow(SerialPort serialPort, byte[] dataToSend, int offset, int bytesToSend, bool log = false)
         {
             log |= LowLevelPortLog;
             try
