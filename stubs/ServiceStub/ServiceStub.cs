@@ -13,6 +13,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.Text;
 using System.Threading;
 using Newtonsoft.Json;
@@ -85,9 +86,8 @@ namespace ServiceStub
 
             var host = new ServiceHost(typeof(SoapService));
             // basicHttpBinding's SOAP 1.1 over HTTP, answering each call on its own connection.
-            var binding = new System.ServiceModel.Channels.CustomBinding(
-                new System.ServiceModel.Channels.TextMessageEncodingBindingElement(System.ServiceModel.Channels.MessageVersion.Soap11, Encoding.UTF8),
-                new System.ServiceModel.Channels.HttpTransportBindingElement { KeepAliveEnabled = false });
+            var binding = new CustomBinding(new TextMessageEncodingBindingElement(MessageVersion.Soap11, Encoding.UTF8),
+                new HttpTransportBindingElement { KeepAliveEnabled = false });
             host.AddServiceEndpoint(typeof(ICommonAdministrationService), binding,
                 $"http://127.0.0.1:{soapPort}/CommonAdministrationService/CommonAdministrationService.svc");
             host.Open();
